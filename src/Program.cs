@@ -55,8 +55,9 @@ namespace ADL5811_12_rev0
             mainform.textBox15.Text = "0010";
             myusbdevicelist = new USBDeviceList(CyConst.DEVICES_CYUSB);
 
-            // With no CyUSB device present, the form is never shown and the program ends.
-            if (myusbdevicelist.Count <= 0)
+            // With no CyUSB device present, or none that is the adapter, the form is never shown
+            // and the program ends.
+            if (myusbdevicelist.Count <= 0 || !(myusbdevicelist[0x456, 0x7010] is CyFX2Device))
             {
                 MessageBox.Show("RALDAREN RFG USB adapter not found");
                 Application.Exit();
@@ -71,6 +72,13 @@ namespace ADL5811_12_rev0
             // The firmware file is looked up relative to the working directory.
             loaded = mydevice.LoadExternalRam("ADL5811_12_rev0.hex");
             mydevice.Reset(0);
+            // Without its firmware the adapter can't take the requests, so the program ends.
+            if (!loaded)
+            {
+                MessageBox.Show("Firmware ADL5811_12_rev0.hex could not be loaded");
+                Application.Exit();
+                return;
+            }
             // Every request from here on is a vendor request aimed at the device.
             // button_program_Click fills in only the code, value, index and direction.
             mydevice.ControlEndPt.Target = CyConst.TGT_DEVICE;
@@ -209,7 +217,13 @@ namespace ADL5811_12_rev0
             buf[0] = calculate(mainform.textBox11.Text);
 
 
+            // XferData sets buf_len to the count it sent, so it is set back to the whole array first.
+            buf_len = buf.Length;
             xferdatasuccess = mydevice.ControlEndPt.XferData(ref buf, ref buf_len);
+            if (!xferdatasuccess)
+            {
+                MessageBox.Show("Register 5 could not be programmed");
+            }
 
 
         }
