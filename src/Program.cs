@@ -95,9 +95,7 @@ namespace ADL5811_12_rev0
             // The scroll bar is inverted so that its top position gives the largest value. With a
             // range of 0..7, a bar value of 2 gives VGS 5.
             VGS = 7 - mainform.vScrollBar_VGS.Value;
-            string bs;
-            bs = string.Format("{0}", VGS);
-            mainform.textBox_VGS.Text = bs;
+            mainform.textBox_VGS.Text = string.Format("{0}", VGS);
 
 
             calc_reg5();
@@ -110,9 +108,7 @@ namespace ADL5811_12_rev0
             // LPF has only four levels. This assumes the bar range is 0..3, and anything else
             // falls outside the switch in calc_reg5.
             LPF = 3 - mainform.vScrollBar_LPF.Value;
-            string bs;
-            bs = string.Format("{0}", LPF);
-            mainform.textBox_LPF.Text = bs;
+            mainform.textBox_LPF.Text = string.Format("{0}", LPF);
 
 
             calc_reg5();
@@ -123,9 +119,7 @@ namespace ADL5811_12_rev0
         private static void vScrollBar_CDO_ValueChanged(object sender, EventArgs e)
         {
             CDO = 7 - mainform.vScrollBar_CDO.Value;
-            string bs;
-            bs = string.Format("{0}", CDO);
-            mainform.textBox_CDO.Text = bs;
+            mainform.textBox_CDO.Text = string.Format("{0}", CDO);
 
 
             calc_reg5();
@@ -135,9 +129,7 @@ namespace ADL5811_12_rev0
         private static void vScrollBar_CDI_ValueChanged(object sender, EventArgs e)
         {
             CDI = 7 - mainform.vScrollBar_CDI.Value;
-            string bs;
-            bs = string.Format("{0}", CDI);
-            mainform.textBox_CDI.Text = bs;
+            mainform.textBox_CDI.Text = string.Format("{0}", CDI);
 
            
             calc_reg5();
