@@ -37,7 +37,7 @@ namespace ADL5811_12_rev0
             mainform.button_program.Click += new EventHandler(button_program_Click);
 
             mainform.checkBox_device.Click += new EventHandler(checkBox_device_Click);
-            mainform.checkBox_LO_out_enable.Click += new EventHandler(checkBox_LO_out_enabled_Click);
+            mainform.checkBox_LO_out_enable.Click += new EventHandler(checkBox_LO_out_enable_Click);
             mainform.checkBox_External_lo_driver_enable.Click += new EventHandler(checkBox_External_lo_driver_enable_Click);
             mainform.checkBox_additional_div2.Click += new EventHandler(checkBox_additional_div2_Click);
             mainform.checkBox_div_channel.Click += new EventHandler(checkBox_div_channel_Click);
@@ -160,7 +160,7 @@ namespace ADL5811_12_rev0
             calc_reg5();
         }
 
-        private static void checkBox_LO_out_enabled_Click(object sender, EventArgs e)
+        private static void checkBox_LO_out_enable_Click(object sender, EventArgs e)
         {
             calc_reg5();
         }
